@@ -986,3 +986,9 @@ namespace bridator {
 		public int flags;
 	}
 }
+
+namespace vallarel {
+	public class Reference {
+		public object pRecord;
+	}
+}
