@@ -526,7 +526,7 @@ namespace bridator {
 			wdfRobotNoCrawl = 256,
 			wdfUserData = 512,
 			wdfUserListing = 1024,
-			wdfStarBits = 251658240,
+			wdfStarBits = 0x0F000000,
 		}
 		public enum WebDocProp {
 			cdpCharset = 0,
